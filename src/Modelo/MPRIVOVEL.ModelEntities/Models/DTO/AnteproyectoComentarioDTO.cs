@@ -1,0 +1,8 @@
+namespace Entities.DTO
+{
+    public class AnteproyectoComentarioDTO: AnteproyectoComentario
+    {
+        public string NombreAnteproyecto { get; set; }
+        public string URL { get; set; }               
+    }
+}

@@ -1,0 +1,8 @@
+using Entities.Enums;
+
+namespace Entities.DTO
+{
+    public class ArchivoActualizacionDTO : ArchivoActualizacion
+    {
+    }
+}

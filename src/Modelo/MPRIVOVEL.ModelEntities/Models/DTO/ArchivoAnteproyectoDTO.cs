@@ -1,0 +1,7 @@
+namespace Entities.DTO
+{
+    public class ArchivoAnteproyectoDTO : ArchivoAnteproyecto
+    {
+        public string URL { get; set; }
+    }
+}

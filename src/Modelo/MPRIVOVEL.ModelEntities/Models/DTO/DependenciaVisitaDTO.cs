@@ -1,0 +1,7 @@
+namespace Entities.DTO
+{
+    public class DependenciaVisitaDTO : DependenciaVisita
+    {
+        public string NombreDependencia { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Entities.Enums;
+
+namespace Entities.DTO
+{
+    public class EmergenciaDTO : Emergencia
+    {
+        public short CodigoAnteproyecto { get; set; }
+    }
+}

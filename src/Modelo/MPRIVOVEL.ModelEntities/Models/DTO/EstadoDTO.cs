@@ -1,0 +1,6 @@
+namespace Entities.DTO
+{
+    public class EstadoDTO : Estado
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Entities.DTO
+{
+    public class MunicipioDTO : Municipio
+    {
+
+    }
+}
